@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Reflection;
+using Xunit;
+
+namespace WindowsFormsApp5.Tests
+{
+    public class Form1Tests
+    {
+        // The handlers end in a modal MessageBox, so the tests take the same steps they do:
+        // Form1's own Convert of the text, then the button's own sort method.
+        static List<int> ConvertAndSort(string text, string sortMethod)
+        {
+            using (var form = new Form1())
+            {
+                var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                var liczby = (List<int>)typeof(Form1).GetMethod("Convert", flags).Invoke(form, new object[] { text });
+                return (List<int>)typeof(Form1).GetMethod(sortMethod, flags).Invoke(form, new object[] { liczby });
+            }
+        }
+
+        [Theory]
+        [InlineData("bubbleSort")]
+        [InlineData("insertSort")]
+        [InlineData("selectSort")]
+        [InlineData("coutingSort")]
+        public void SortsTheDefaultText(string sortMethod)
+        {
+            Assert.Equal(new[] { 1, 1, 2, 3, 3, 6, 7, 7 }, ConvertAndSort("3 6 3 2 7 1 7 1", sortMethod));
+        }
+
+        [Theory]
+        [InlineData("bubbleSort")]
+        [InlineData("insertSort")]
+        [InlineData("selectSort")]
+        [InlineData("coutingSort")]
+        public void TakesAnEmptyFieldAndExtraSpaces(string sortMethod)
+        {
+            Assert.Empty(ConvertAndSort("", sortMethod));
+            Assert.Equal(new[] { 0, 2, 5 }, ConvertAndSort("  5   0 2 ", sortMethod));
+        }
+    }
+}
