@@ -62,7 +62,10 @@ namespace WindowsFormsApp5
         
         private void merge_sort_Click(object sender, EventArgs e)
         {
-            MessageBox.Show("To aktualnie piszę. Jeszcze nwm jak to zrobię ale wiem jedno, \nKOCHAM CIĘ NAD ŻYCIE ANIU ;* ");
+            string input = Dane.Text;
+            List<int> new_input = Convert(input);
+            new_input = mergeSort(new_input);
+            MessageBox.Show(string.Join(" ", new_input.ToArray()), "Merge sort");
         }
 
         private List<int> bubbleSort(List<int> liczby)
@@ -163,6 +166,27 @@ namespace WindowsFormsApp5
 
         private List<int> mergeSort(List<int> liczby)
         {
+            if (liczby.Count <= 1)
+                return liczby;
+
+            int middle = liczby.Count / 2;
+            List<int> left = mergeSort(liczby.GetRange(0, middle));
+            List<int> right = mergeSort(liczby.GetRange(middle, liczby.Count - middle));
+
+            int l = 0, r = 0;
+            for (int i = 0; i < liczby.Count; i++)
+            {
+                if (r >= right.Count || (l < left.Count && left[l] <= right[r]))
+                {
+                    liczby[i] = left[l];
+                    l++;
+                }
+                else
+                {
+                    liczby[i] = right[r];
+                    r++;
+                }
+            }
             return liczby;
         }
     }

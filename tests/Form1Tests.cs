@@ -23,6 +23,7 @@ namespace WindowsFormsApp5.Tests
         [InlineData("insertSort")]
         [InlineData("selectSort")]
         [InlineData("coutingSort")]
+        [InlineData("mergeSort")]
         public void SortsTheDefaultText(string sortMethod)
         {
             Assert.Equal(new[] { 1, 1, 2, 3, 3, 6, 7, 7 }, ConvertAndSort("3 6 3 2 7 1 7 1", sortMethod));
@@ -33,6 +34,7 @@ namespace WindowsFormsApp5.Tests
         [InlineData("insertSort")]
         [InlineData("selectSort")]
         [InlineData("coutingSort")]
+        [InlineData("mergeSort")]
         public void TakesAnEmptyFieldAndExtraSpaces(string sortMethod)
         {
             Assert.Empty(ConvertAndSort("", sortMethod));
