@@ -18,23 +18,18 @@ namespace WindowsFormsApp5.Tests
             }
         }
 
+        public static TheoryData<string> SortMethods =
+            new TheoryData<string> { "bubbleSort", "insertSort", "selectSort", "coutingSort", "mergeSort" };
+
         [Theory]
-        [InlineData("bubbleSort")]
-        [InlineData("insertSort")]
-        [InlineData("selectSort")]
-        [InlineData("coutingSort")]
-        [InlineData("mergeSort")]
+        [MemberData(nameof(SortMethods))]
         public void SortsTheDefaultText(string sortMethod)
         {
             Assert.Equal(new[] { 1, 1, 2, 3, 3, 6, 7, 7 }, ConvertAndSort("3 6 3 2 7 1 7 1", sortMethod));
         }
 
         [Theory]
-        [InlineData("bubbleSort")]
-        [InlineData("insertSort")]
-        [InlineData("selectSort")]
-        [InlineData("coutingSort")]
-        [InlineData("mergeSort")]
+        [MemberData(nameof(SortMethods))]
         public void TakesAnEmptyFieldAndExtraSpaces(string sortMethod)
         {
             Assert.Empty(ConvertAndSort("", sortMethod));
