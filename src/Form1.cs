@@ -22,7 +22,12 @@ namespace WindowsFormsApp5
             string[] inputs = input.Split(new[] { ' ' },StringSplitOptions.RemoveEmptyEntries);
             List<int> new_input = new List<int>();
             for (int i = 0; i < inputs.Length;i++) {
-                int number = int.Parse(inputs[i]);
+                int number;
+                if (!int.TryParse(inputs[i], out number))
+                {
+                    MessageBox.Show("\"" + inputs[i] + "\" is not a whole number.", "Sorting algorithms");
+                    return null;
+                }
                 new_input.Add(number);
             }
             return new_input;
@@ -32,6 +37,8 @@ namespace WindowsFormsApp5
         {
             string input = Dane.Text;
             List<int> new_input = Convert(input);
+            if (new_input == null)
+                return;
             new_input = bubbleSort(new_input);
             MessageBox.Show(string.Join(" ", new_input.ToArray()), "Bubble sort");
         }
@@ -40,6 +47,8 @@ namespace WindowsFormsApp5
         {
             string input = Dane.Text;
             List<int> new_input = Convert(input);
+            if (new_input == null)
+                return;
             new_input = insertSort(new_input);
             MessageBox.Show(string.Join(" ", new_input.ToArray()), "Insert sort");
         }
@@ -48,6 +57,8 @@ namespace WindowsFormsApp5
         {
             string input = Dane.Text;
             List<int> new_input = Convert(input);
+            if (new_input == null)
+                return;
             new_input = selectSort(new_input);
             MessageBox.Show(string.Join(" ", new_input.ToArray()), "Select sort");
         }
@@ -56,6 +67,8 @@ namespace WindowsFormsApp5
         {
             string input = Dane.Text;
             List<int> new_input = Convert(input);
+            if (new_input == null)
+                return;
             new_input = coutingSort(new_input);
             MessageBox.Show(string.Join(" ", new_input.ToArray()), "Couting sort");
         }
@@ -64,6 +77,8 @@ namespace WindowsFormsApp5
         {
             string input = Dane.Text;
             List<int> new_input = Convert(input);
+            if (new_input == null)
+                return;
             new_input = mergeSort(new_input);
             MessageBox.Show(string.Join(" ", new_input.ToArray()), "Merge sort");
         }
@@ -135,18 +150,21 @@ namespace WindowsFormsApp5
                 return liczby;
 
             int maxValue = liczby[0];
+            int minValue = liczby[0];
             int index = 0;
             for (int i = 0; i < liczby.Count; i++)
             {
                 if(maxValue<liczby[i])
                     maxValue = liczby[i];
+                if(minValue>liczby[i])
+                    minValue = liczby[i];
             }
 
-            int[] kosze = new int[maxValue + 1];
+            int[] kosze = new int[maxValue - minValue + 1];
 
             for (int i = 0; i < liczby.Count; i++)
             {
-                kosze[liczby[i]]++;
+                kosze[liczby[i] - minValue]++;
             }
 
             index = 0;
@@ -156,7 +174,7 @@ namespace WindowsFormsApp5
                 {
                     for (int j = 0; j < kosze[i]; j++)
                     {
-                        liczby[index] = i;
+                        liczby[index] = i + minValue;
                         index++;
                     }
                 }

@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace WindowsFormsApp5.Tests
@@ -34,6 +37,41 @@ namespace WindowsFormsApp5.Tests
         {
             Assert.Empty(ConvertAndSort("", sortMethod));
             Assert.Equal(new[] { 0, 2, 5 }, ConvertAndSort("  5   0 2 ", sortMethod));
+        }
+
+        [Fact]
+        public void CoutingSortTakesNegativeNumbers()
+        {
+            Assert.Equal(new[] { -4, -4, 0, 9 }, ConvertAndSort("9 -4 0 -4", "coutingSort"));
+        }
+
+        [Fact]
+        public void AButtonTellsOfAPartThatIsNotAWholeNumberAndShowsNoResult()
+        {
+            var titles = new List<string>();
+            EventHandler closeMessageBoxes = (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1)).ToList())
+                {
+                    titles.Add(box.Text);
+                    box.Close();
+                }
+            };
+            Application.Idle += closeMessageBoxes;
+            try
+            {
+                using (var form = new Form1())
+                {
+                    var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                    ((TextBox)typeof(Form1).GetField("Dane", flags).GetValue(form)).Text = "1 a 2";
+                    typeof(Form1).GetMethod("insert_sort_Click", flags).Invoke(form, new object[] { null, EventArgs.Empty });
+                }
+            }
+            finally
+            {
+                Application.Idle -= closeMessageBoxes;
+            }
+            Assert.Equal(new[] { "Sorting algorithms" }, titles);
         }
     }
 }
