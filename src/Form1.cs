@@ -85,10 +85,10 @@ namespace WindowsFormsApp5
 
         private List<int> bubbleSort(List<int> liczby)
         {
-            bool swapped = false;
-            while(!swapped)
+            bool sorted = false;
+            while(!sorted)
             {
-                swapped = true;
+                sorted = true;
                 for (int i = 1; i < liczby.Count; i++)
                 {
                     int temp = liczby[i - 1];
@@ -96,7 +96,7 @@ namespace WindowsFormsApp5
                     {
                         liczby[i - 1] = liczby[i];
                         liczby[i] = temp;
-                        swapped = false;
+                        sorted = false;
                     }
                 }
             }     
